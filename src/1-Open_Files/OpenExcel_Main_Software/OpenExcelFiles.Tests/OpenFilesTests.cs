@@ -72,5 +72,85 @@ namespace OpenExcelFiles
                 }
             }
         }
+
+        [Fact]
+        public void RefreshReadsNamesSkipsNaEntriesAndKeepsLocationsWithTheirButtons()
+        {
+            using (OpenFiles form = ShowForm())
+            {
+                WriteConfig(new[] { "First", "N/A", "Third" }, new[] { "/first", "/second", "/third" });
+                Click(form, "btn_refresh");
+                Assert.Equal(new[] { true, true, false, false, false }, Enumerable.Range(1, 5).Select(i => Rbtn(form, i).Visible));
+                Assert.Equal("First", Rbtn(form, 1).Text.Trim());
+                Assert.Equal("Third", Rbtn(form, 2).Text.Trim());
+                Rbtn(form, 2).Checked = true;
+                Assert.Equal("/third", form.setFileLocation);
+                Rbtn(form, 1).Checked = true;
+                Assert.Equal("/first", form.setFileLocation);
+            }
+        }
+
+        [Fact]
+        public void RefreshReplacesOldNamesAndClearsTheChoice()
+        {
+            using (OpenFiles form = ShowForm())
+            {
+                Rbtn(form, 1).Checked = true;
+                WriteConfig(new[] { "Mail", "Notes", "N/A", "N/A", "N/A" }, new[] { "/mail", "/notes", "/3", "/4", "/5" });
+                Click(form, "btn_refresh");
+                Assert.Equal("Mail", Rbtn(form, 1).Text.Trim());
+                Assert.Equal("Notes", Rbtn(form, 2).Text.Trim());
+                Assert.False(Rbtn(form, 3).Visible);
+                Assert.DoesNotContain(Enumerable.Range(1, 5), i => Rbtn(form, i).Checked);
+            }
+        }
+
+        [Fact]
+        public void OpenFileStartsTheChosenLocationAndAsksForAChoiceFirst()
+        {
+            string dir = Path.GetDirectoryName(configPath);
+            string script = Path.Combine(dir, "open.sh");
+            string marker = Path.Combine(dir, "opened");
+            File.Delete(marker);
+            File.WriteAllText(script, "#!/bin/sh\ntouch '" + marker + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x '" + script + "'").WaitForExit();
+            using (OpenFiles form = ShowForm())
+            {
+                WriteConfig(new[] { "Script" }, new[] { script });
+                Click(form, "btn_refresh");
+                Assert.Equal("You Forgot To Select the File", ClickAndCloseMessage(form, "btn_OpenFile"));
+                System.Threading.Thread.Sleep(500);
+                Assert.False(File.Exists(marker));
+
+                Rbtn(form, 1).Checked = true;
+                Click(form, "btn_OpenFile");
+                for (int i = 0; i < 100 && !File.Exists(marker); i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+                Assert.True(File.Exists(marker));
+            }
+        }
+
+        [Fact]
+        public void ConfigFileShowsAnErrorWhenTheFileIsMissing()
+        {
+            using (OpenFiles form = ShowForm())
+            {
+                File.Delete(configPath);
+                Assert.Equal("ERROR", ClickAndCloseMessage(form, "btn_openConfig"));
+            }
+        }
+
+        [Fact]
+        public void AboutOpensTheAboutWindow()
+        {
+            using (OpenFiles form = ShowForm())
+            {
+                Click(form, "btn_about");
+                About about = Application.OpenForms.OfType<About>().Single();
+                about.Close();
+            }
+        }
     }
 }
