@@ -78,15 +78,15 @@ namespace OpenExcelFiles
         {
             using (OpenFiles form = ShowForm())
             {
-                WriteConfig(new[] { "First", "N/A", "Third" }, new[] { "/first", "/second", "/third" });
+                WriteConfig(new[] { "First", "N/A", "Locations" }, new[] { @"C:\Names\first", "/second", "/third" });
                 Click(form, "btn_refresh");
                 Assert.Equal(new[] { true, true, false, false, false }, Enumerable.Range(1, 5).Select(i => Rbtn(form, i).Visible));
                 Assert.Equal("First", Rbtn(form, 1).Text.Trim());
-                Assert.Equal("Third", Rbtn(form, 2).Text.Trim());
+                Assert.Equal("Locations", Rbtn(form, 2).Text.Trim());
                 Rbtn(form, 2).Checked = true;
                 Assert.Equal("/third", form.setFileLocation);
                 Rbtn(form, 1).Checked = true;
-                Assert.Equal("/first", form.setFileLocation);
+                Assert.Equal(@"C:\Names\first", form.setFileLocation);
             }
         }
 

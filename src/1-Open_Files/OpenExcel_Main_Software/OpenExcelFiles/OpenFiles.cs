@@ -24,7 +24,7 @@ namespace OpenExcelFiles
 
                 while(line != null)
                 {   //Collects the names after the ':' delimiter
-                    if (line.Contains("Name"))
+                    if (line.Contains("Name:"))
                     {
                         line = line.Substring(line.IndexOf("") + 1);
                         if (!line.ToUpper().Contains("N/A"))
@@ -36,12 +36,12 @@ namespace OpenExcelFiles
                             refList.Add(line.Substring(0, 13));
                         }
                     }
-                    if (line.Contains("Location"))
+                    if (line.Contains("Location:"))
                     {
                         if (!refList.Any(line.Contains))
                         {
                             line = line.Substring(24);
-                            appLocations.Add(line.Substring(line.IndexOf(":") + 1));
+                            appLocations.Add(line);
                         }
                     }
                     line = reader.ReadLine();
