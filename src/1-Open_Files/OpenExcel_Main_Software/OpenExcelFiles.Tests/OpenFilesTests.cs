@@ -95,13 +95,17 @@ namespace OpenExcelFiles
         {
             using (OpenFiles form = ShowForm())
             {
-                Rbtn(form, 1).Checked = true;
-                WriteConfig(new[] { "Mail", "Notes", "N/A", "N/A", "N/A" }, new[] { "/mail", "/notes", "/3", "/4", "/5" });
+                Rbtn(form, 3).Checked = true;
+                WriteConfig(new[] { "Mail", "Notes", "N/A", "N/A", "N/A" }, new[] { "/bin/true", "/notes", "/3", "/4", "/5" });
                 Click(form, "btn_refresh");
                 Assert.Equal("Mail", Rbtn(form, 1).Text.Trim());
                 Assert.Equal("Notes", Rbtn(form, 2).Text.Trim());
                 Assert.False(Rbtn(form, 3).Visible);
                 Assert.DoesNotContain(Enumerable.Range(1, 5), i => Rbtn(form, i).Checked);
+
+                Rbtn(form, 1).Checked = true;
+                Click(form, "btn_refresh");
+                Assert.Equal("You Forgot To Select the File", ClickAndCloseMessage(form, "btn_OpenFile"));
             }
         }
 

@@ -205,27 +205,28 @@ namespace OpenExcelFiles
             rbtn_3.Checked = false;
             rbtn_4.Checked = false;
             rbtn_5.Checked = false;
+            setFileLocation = null;
         }
         //Records the file location to be opened when the Open File button is pressed, so long as a radio button has been clicked prior
         private void Rbtn_1_CheckedChanged(object sender, EventArgs e)
         {
-            setFileLocation = appLocations[0];
+            setFileLocation = appLocations.ElementAtOrDefault(0);
         }
         private void Rbtn_2_CheckedChanged(object sender, EventArgs e)
         {
-            setFileLocation = appLocations[1];
+            setFileLocation = appLocations.ElementAtOrDefault(1);
         }
         private void Rbtn_3_CheckedChanged(object sender, EventArgs e)
         {
-            setFileLocation = appLocations[2];
+            setFileLocation = appLocations.ElementAtOrDefault(2);
         }
         private void Rbtn_4_CheckedChanged(object sender, EventArgs e)
         {
-            setFileLocation = appLocations[3];
+            setFileLocation = appLocations.ElementAtOrDefault(3);
         }
         private void Rbtn_5_CheckedChanged(object sender, EventArgs e)
         {
-            setFileLocation = appLocations[4];
+            setFileLocation = appLocations.ElementAtOrDefault(4);
         }
     }
 }
