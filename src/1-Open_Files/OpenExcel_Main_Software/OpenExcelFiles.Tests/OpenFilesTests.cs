@@ -84,9 +84,9 @@ namespace OpenExcelFiles
                 Assert.Equal("First", Rbtn(form, 1).Text.Trim());
                 Assert.Equal("Locations", Rbtn(form, 2).Text.Trim());
                 Rbtn(form, 2).Checked = true;
-                Assert.Equal("/third", form.setFileLocation);
+                Assert.Equal("/third", form.selectedFileLocation);
                 Rbtn(form, 1).Checked = true;
-                Assert.Equal(@"C:\Names\first", form.setFileLocation);
+                Assert.Equal(@"C:\Names\first", form.selectedFileLocation);
             }
         }
 

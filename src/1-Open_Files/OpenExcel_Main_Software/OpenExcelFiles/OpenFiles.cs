@@ -9,7 +9,7 @@ namespace OpenExcelFiles
 {
     public partial class OpenFiles : Form
     {
-        public string setFileLocation;
+        public string selectedFileLocation;
         public string filePath;
         public List<string> appNames = new List<string>();
         public List<string> appLocations = new List<string>();
@@ -18,7 +18,7 @@ namespace OpenExcelFiles
             try
             {
                 string line;
-                List<string> refList = new List<string>();
+                List<string> skippedEntries = new List<string>();
                 StreamReader reader = new StreamReader(filePath);
                 line = reader.ReadLine();
 
@@ -33,12 +33,12 @@ namespace OpenExcelFiles
                         }
                         else
                         {
-                            refList.Add(line.Substring(0, 13));
+                            skippedEntries.Add(line.Substring(0, 13));
                         }
                     }
                     if (line.Contains("Location:"))
                     {
-                        if (!refList.Any(line.Contains))
+                        if (!skippedEntries.Any(line.Contains))
                         {
                             line = line.Substring(24);
                             appLocations.Add(line);
@@ -163,7 +163,7 @@ namespace OpenExcelFiles
         {
             try
             {
-                Process.Start(setFileLocation);
+                Process.Start(selectedFileLocation);
             }
             catch(Exception)
             {
@@ -205,28 +205,28 @@ namespace OpenExcelFiles
             rbtn_3.Checked = false;
             rbtn_4.Checked = false;
             rbtn_5.Checked = false;
-            setFileLocation = null;
+            selectedFileLocation = null;
         }
         //Records the file location to be opened when the Open File button is pressed, so long as a radio button has been clicked prior
         private void Rbtn_1_CheckedChanged(object sender, EventArgs e)
         {
-            setFileLocation = appLocations.ElementAtOrDefault(0);
+            selectedFileLocation = appLocations.ElementAtOrDefault(0);
         }
         private void Rbtn_2_CheckedChanged(object sender, EventArgs e)
         {
-            setFileLocation = appLocations.ElementAtOrDefault(1);
+            selectedFileLocation = appLocations.ElementAtOrDefault(1);
         }
         private void Rbtn_3_CheckedChanged(object sender, EventArgs e)
         {
-            setFileLocation = appLocations.ElementAtOrDefault(2);
+            selectedFileLocation = appLocations.ElementAtOrDefault(2);
         }
         private void Rbtn_4_CheckedChanged(object sender, EventArgs e)
         {
-            setFileLocation = appLocations.ElementAtOrDefault(3);
+            selectedFileLocation = appLocations.ElementAtOrDefault(3);
         }
         private void Rbtn_5_CheckedChanged(object sender, EventArgs e)
         {
-            setFileLocation = appLocations.ElementAtOrDefault(4);
+            selectedFileLocation = appLocations.ElementAtOrDefault(4);
         }
     }
 }
