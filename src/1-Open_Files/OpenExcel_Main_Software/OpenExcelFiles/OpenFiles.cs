@@ -138,7 +138,7 @@ namespace OpenExcelFiles
                     {
                         for(int i = 1; i <= 5; i++)
                         {
-                            writer.WriteLine("Application " +  i + " Name: " + @"Name" + i);
+                            writer.WriteLine("Application " +  i + " Name: Name" + i);
                         }
                         writer.WriteLine("");
                         for (int i = 1; i <= 5; i++)
